@@ -1,0 +1,28 @@
+using System.Data.Common;
+
+using ILVSLib;
+using HostServices;
+
+namespace alroLia
+{
+    public class rentaToLibHostServices : exnServerHost.exnServerLibHostServices
+    {
+        /// <summary>
+        /// Supplies the library data store name from the static LibDBName, which must be set before
+        /// the getter is read.
+        /// </summary>
+        public rentaToLibHostServices( DatastoreSpec dsSpec) : base( dsSpec) { }
+
+        protected override string LibraryDBName
+        {
+            get
+            {
+                // Only an empty name is rejected; a null name passes this check and is returned.
+                if ( LibDBName == "")
+                    ilLIB.ThrowExceptionSNH( "Library DB name not specified");
+                return LibDBName;
+            }
+        }
+        public static string LibDBName = "";
+    }
+}
