@@ -21,8 +21,7 @@ namespace alroLia
         {
             get
             {
-                // Only an empty name is rejected; a null name passes this check and is returned.
-                if ( UsersDBName == "")
+                if ( string.IsNullOrEmpty( UsersDBName))
                     ilLIB.ThrowExceptionSNH( "Users DB name not specified");
                 return UsersDBName;
             }

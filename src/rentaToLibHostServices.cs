@@ -17,8 +17,7 @@ namespace alroLia
         {
             get
             {
-                // Only an empty name is rejected; a null name passes this check and is returned.
-                if ( LibDBName == "")
+                if ( string.IsNullOrEmpty( LibDBName))
                     ilLIB.ThrowExceptionSNH( "Library DB name not specified");
                 return LibDBName;
             }

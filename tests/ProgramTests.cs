@@ -20,7 +20,7 @@ namespace tests
         }
 
         [Theory]
-        [InlineData( "", "library", "Users DB name not specified")]
+        [InlineData( null, "library", "Users DB name not specified")]
         [InlineData( "users", "", "Library DB name not specified")]
         public void UnspecifiedNameThrows( string users, string library, string message)
         {
